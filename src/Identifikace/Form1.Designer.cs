@@ -34,17 +34,67 @@ namespace Identifikace
             this.pictureBoxLogo = new System.Windows.Forms.PictureBox();
             this.pictureBoxLogoR4 = new System.Windows.Forms.PictureBox();
             this.pictureBoxLogoR41 = new System.Windows.Forms.PictureBox();
+            this.tabPageNas = new System.Windows.Forms.TabPage();
+            this.labelNasK = new System.Windows.Forms.Label();
+            this.textBoxNasK = new System.Windows.Forms.TextBox();
+            this.labelNasTu = new System.Windows.Forms.Label();
+            this.textBoxNasTu = new System.Windows.Forms.TextBox();
+            this.labelNasTn = new System.Windows.Forms.Label();
+            this.textBoxNasTn = new System.Windows.Forms.TextBox();
+            this.labelNasTi = new System.Windows.Forms.Label();
+            this.textBoxNasTi = new System.Windows.Forms.TextBox();
+            this.buttonNas = new System.Windows.Forms.Button();
+            this.labelVysledkyNas = new System.Windows.Forms.Label();
+            this.pictureBoxObr1 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxObr2 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxObr3 = new System.Windows.Forms.PictureBox();
+            this.tabPageDve = new System.Windows.Forms.TabPage();
+            this.labelDveK = new System.Windows.Forms.Label();
+            this.textBoxDveK = new System.Windows.Forms.TextBox();
+            this.labelDveTu = new System.Windows.Forms.Label();
+            this.textBoxDveTu = new System.Windows.Forms.TextBox();
+            this.labelDveTn = new System.Windows.Forms.Label();
+            this.textBoxDveTn = new System.Windows.Forms.TextBox();
+            this.labelDveYt2 = new System.Windows.Forms.Label();
+            this.textBoxDveYt2 = new System.Windows.Forms.TextBox();
+            this.labelDveSoucet = new System.Windows.Forms.Label();
+            this.textBoxDveSoucet = new System.Windows.Forms.TextBox();
+            this.buttonDve = new System.Windows.Forms.Button();
+            this.labelVysledkyDve = new System.Windows.Forms.Label();
+            this.pictureBoxTauu = new System.Windows.Forms.PictureBox();
+            this.pictureBoxTauu1 = new System.Windows.Forms.PictureBox();
+            this.tabPageAsta = new System.Windows.Forms.TabPage();
+            this.labelAstaHt0 = new System.Windows.Forms.Label();
+            this.textBoxAstaHt0 = new System.Windows.Forms.TextBox();
+            this.labelAstaSmernice = new System.Windows.Forms.Label();
+            this.textBoxAstaSmernice = new System.Windows.Forms.TextBox();
+            this.labelAstaT0 = new System.Windows.Forms.Label();
+            this.textBoxAstaT0 = new System.Windows.Forms.TextBox();
+            this.buttonAsta = new System.Windows.Forms.Button();
+            this.labelVysledkyAsta = new System.Windows.Forms.Label();
+            this.pictureBoxAsta = new System.Windows.Forms.PictureBox();
+            this.tabPageGraf = new System.Windows.Forms.TabPage();
+            this.labelModel = new System.Windows.Forms.Label();
+            this.panelGraf = new System.Windows.Forms.Panel();
             this.tabPageNapoveda = new System.Windows.Forms.TabPage();
             this.textBoxNapoveda = new System.Windows.Forms.TextBox();
             this.labelStav = new System.Windows.Forms.Label();
             this.tabControl1.SuspendLayout();
             this.tabPageUvod.SuspendLayout();
+            this.tabPageNas.SuspendLayout();
+            this.tabPageDve.SuspendLayout();
+            this.tabPageAsta.SuspendLayout();
+            this.tabPageGraf.SuspendLayout();
             this.tabPageNapoveda.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabControl1
             // 
             this.tabControl1.Controls.Add(this.tabPageUvod);
+            this.tabControl1.Controls.Add(this.tabPageNas);
+            this.tabControl1.Controls.Add(this.tabPageDve);
+            this.tabControl1.Controls.Add(this.tabPageAsta);
+            this.tabControl1.Controls.Add(this.tabPageGraf);
             this.tabControl1.Controls.Add(this.tabPageNapoveda);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
@@ -97,13 +147,363 @@ namespace Identifikace
             this.pictureBoxLogoR41.Size = new System.Drawing.Size(160, 80);
             this.pictureBoxLogoR41.TabStop = false;
             // 
+            // tabPageNas
+            // 
+            this.tabPageNas.Controls.Add(this.labelNasK);
+            this.tabPageNas.Controls.Add(this.textBoxNasK);
+            this.tabPageNas.Controls.Add(this.labelNasTu);
+            this.tabPageNas.Controls.Add(this.textBoxNasTu);
+            this.tabPageNas.Controls.Add(this.labelNasTn);
+            this.tabPageNas.Controls.Add(this.textBoxNasTn);
+            this.tabPageNas.Controls.Add(this.labelNasTi);
+            this.tabPageNas.Controls.Add(this.textBoxNasTi);
+            this.tabPageNas.Controls.Add(this.buttonNas);
+            this.tabPageNas.Controls.Add(this.labelVysledkyNas);
+            this.tabPageNas.Controls.Add(this.pictureBoxObr1);
+            this.tabPageNas.Controls.Add(this.pictureBoxObr2);
+            this.tabPageNas.Controls.Add(this.pictureBoxObr3);
+            this.tabPageNas.Location = new System.Drawing.Point(4, 22);
+            this.tabPageNas.Name = "tabPageNas";
+            this.tabPageNas.Size = new System.Drawing.Size(776, 513);
+            this.tabPageNas.TabIndex = 1;
+            this.tabPageNas.Text = "Násobná časová konstanta";
+            // 
+            // labelNasK
+            // 
+            this.labelNasK.AutoSize = true;
+            this.labelNasK.Location = new System.Drawing.Point(20, 23);
+            this.labelNasK.Name = "labelNasK";
+            this.labelNasK.Text = "k [-]";
+            // 
+            // textBoxNasK
+            // 
+            this.textBoxNasK.Location = new System.Drawing.Point(120, 20);
+            this.textBoxNasK.Name = "textBoxNasK";
+            this.textBoxNasK.Size = new System.Drawing.Size(100, 20);
+            this.textBoxNasK.TabIndex = 0;
+            // 
+            // labelNasTu
+            // 
+            this.labelNasTu.AutoSize = true;
+            this.labelNasTu.Location = new System.Drawing.Point(20, 53);
+            this.labelNasTu.Name = "labelNasTu";
+            this.labelNasTu.Text = "Tu [s]";
+            // 
+            // textBoxNasTu
+            // 
+            this.textBoxNasTu.Location = new System.Drawing.Point(120, 50);
+            this.textBoxNasTu.Name = "textBoxNasTu";
+            this.textBoxNasTu.Size = new System.Drawing.Size(100, 20);
+            this.textBoxNasTu.TabIndex = 1;
+            // 
+            // labelNasTn
+            // 
+            this.labelNasTn.AutoSize = true;
+            this.labelNasTn.Location = new System.Drawing.Point(20, 83);
+            this.labelNasTn.Name = "labelNasTn";
+            this.labelNasTn.Text = "Tn [s]";
+            // 
+            // textBoxNasTn
+            // 
+            this.textBoxNasTn.Location = new System.Drawing.Point(120, 80);
+            this.textBoxNasTn.Name = "textBoxNasTn";
+            this.textBoxNasTn.Size = new System.Drawing.Size(100, 20);
+            this.textBoxNasTn.TabIndex = 2;
+            // 
+            // labelNasTi
+            // 
+            this.labelNasTi.AutoSize = true;
+            this.labelNasTi.Location = new System.Drawing.Point(20, 113);
+            this.labelNasTi.Name = "labelNasTi";
+            this.labelNasTi.Text = "ti [s]";
+            // 
+            // textBoxNasTi
+            // 
+            this.textBoxNasTi.Location = new System.Drawing.Point(120, 110);
+            this.textBoxNasTi.Name = "textBoxNasTi";
+            this.textBoxNasTi.Size = new System.Drawing.Size(100, 20);
+            this.textBoxNasTi.TabIndex = 3;
+            // 
+            // buttonNas
+            // 
+            this.buttonNas.Location = new System.Drawing.Point(120, 140);
+            this.buttonNas.Name = "buttonNas";
+            this.buttonNas.Size = new System.Drawing.Size(100, 25);
+            this.buttonNas.TabIndex = 4;
+            this.buttonNas.Text = "Vypočti";
+            this.buttonNas.UseVisualStyleBackColor = true;
+            this.buttonNas.Click += new System.EventHandler(this.buttonNas_Click);
+            // 
+            // labelVysledkyNas
+            // 
+            this.labelVysledkyNas.AutoSize = true;
+            this.labelVysledkyNas.Location = new System.Drawing.Point(20, 180);
+            this.labelVysledkyNas.Name = "labelVysledkyNas";
+            // 
+            // pictureBoxObr1
+            // 
+            this.pictureBoxObr1.Image = global::Identifikace_2013.Properties.Resources.obr_1;
+            this.pictureBoxObr1.Location = new System.Drawing.Point(290, 20);
+            this.pictureBoxObr1.Name = "pictureBoxObr1";
+            this.pictureBoxObr1.Size = new System.Drawing.Size(240, 160);
+            this.pictureBoxObr1.TabStop = false;
+            // 
+            // pictureBoxObr2
+            // 
+            this.pictureBoxObr2.Image = global::Identifikace_2013.Properties.Resources.obr_2;
+            this.pictureBoxObr2.Location = new System.Drawing.Point(530, 20);
+            this.pictureBoxObr2.Name = "pictureBoxObr2";
+            this.pictureBoxObr2.Size = new System.Drawing.Size(240, 160);
+            this.pictureBoxObr2.TabStop = false;
+            // 
+            // pictureBoxObr3
+            // 
+            this.pictureBoxObr3.Image = global::Identifikace_2013.Properties.Resources.obr_3;
+            this.pictureBoxObr3.Location = new System.Drawing.Point(290, 200);
+            this.pictureBoxObr3.Name = "pictureBoxObr3";
+            this.pictureBoxObr3.Size = new System.Drawing.Size(240, 160);
+            this.pictureBoxObr3.TabStop = false;
+            // 
+            // tabPageDve
+            // 
+            this.tabPageDve.Controls.Add(this.labelDveK);
+            this.tabPageDve.Controls.Add(this.textBoxDveK);
+            this.tabPageDve.Controls.Add(this.labelDveTu);
+            this.tabPageDve.Controls.Add(this.textBoxDveTu);
+            this.tabPageDve.Controls.Add(this.labelDveTn);
+            this.tabPageDve.Controls.Add(this.textBoxDveTn);
+            this.tabPageDve.Controls.Add(this.labelDveYt2);
+            this.tabPageDve.Controls.Add(this.textBoxDveYt2);
+            this.tabPageDve.Controls.Add(this.labelDveSoucet);
+            this.tabPageDve.Controls.Add(this.textBoxDveSoucet);
+            this.tabPageDve.Controls.Add(this.buttonDve);
+            this.tabPageDve.Controls.Add(this.labelVysledkyDve);
+            this.tabPageDve.Controls.Add(this.pictureBoxTauu);
+            this.tabPageDve.Controls.Add(this.pictureBoxTauu1);
+            this.tabPageDve.Location = new System.Drawing.Point(4, 22);
+            this.tabPageDve.Name = "tabPageDve";
+            this.tabPageDve.Size = new System.Drawing.Size(776, 513);
+            this.tabPageDve.TabIndex = 2;
+            this.tabPageDve.Text = "Dvě časové konstanty";
+            // 
+            // labelDveK
+            // 
+            this.labelDveK.AutoSize = true;
+            this.labelDveK.Location = new System.Drawing.Point(20, 23);
+            this.labelDveK.Name = "labelDveK";
+            this.labelDveK.Text = "k [-]";
+            // 
+            // textBoxDveK
+            // 
+            this.textBoxDveK.Location = new System.Drawing.Point(120, 20);
+            this.textBoxDveK.Name = "textBoxDveK";
+            this.textBoxDveK.Size = new System.Drawing.Size(100, 20);
+            this.textBoxDveK.TabIndex = 0;
+            // 
+            // labelDveTu
+            // 
+            this.labelDveTu.AutoSize = true;
+            this.labelDveTu.Location = new System.Drawing.Point(20, 53);
+            this.labelDveTu.Name = "labelDveTu";
+            this.labelDveTu.Text = "Tu [s]";
+            // 
+            // textBoxDveTu
+            // 
+            this.textBoxDveTu.Location = new System.Drawing.Point(120, 50);
+            this.textBoxDveTu.Name = "textBoxDveTu";
+            this.textBoxDveTu.Size = new System.Drawing.Size(100, 20);
+            this.textBoxDveTu.TabIndex = 1;
+            // 
+            // labelDveTn
+            // 
+            this.labelDveTn.AutoSize = true;
+            this.labelDveTn.Location = new System.Drawing.Point(20, 83);
+            this.labelDveTn.Name = "labelDveTn";
+            this.labelDveTn.Text = "Tn [s]";
+            // 
+            // textBoxDveTn
+            // 
+            this.textBoxDveTn.Location = new System.Drawing.Point(120, 80);
+            this.textBoxDveTn.Name = "textBoxDveTn";
+            this.textBoxDveTn.Size = new System.Drawing.Size(100, 20);
+            this.textBoxDveTn.TabIndex = 2;
+            // 
+            // labelDveYt2
+            // 
+            this.labelDveYt2.AutoSize = true;
+            this.labelDveYt2.Location = new System.Drawing.Point(20, 113);
+            this.labelDveYt2.Name = "labelDveYt2";
+            this.labelDveYt2.Text = "y(t2) [-]";
+            // 
+            // textBoxDveYt2
+            // 
+            this.textBoxDveYt2.Location = new System.Drawing.Point(120, 110);
+            this.textBoxDveYt2.Name = "textBoxDveYt2";
+            this.textBoxDveYt2.Size = new System.Drawing.Size(100, 20);
+            this.textBoxDveYt2.TabIndex = 3;
+            // 
+            // labelDveSoucet
+            // 
+            this.labelDveSoucet.AutoSize = true;
+            this.labelDveSoucet.Location = new System.Drawing.Point(20, 143);
+            this.labelDveSoucet.Name = "labelDveSoucet";
+            this.labelDveSoucet.Text = "T1+T2 [s]";
+            // 
+            // textBoxDveSoucet
+            // 
+            this.textBoxDveSoucet.Location = new System.Drawing.Point(120, 140);
+            this.textBoxDveSoucet.Name = "textBoxDveSoucet";
+            this.textBoxDveSoucet.Size = new System.Drawing.Size(100, 20);
+            this.textBoxDveSoucet.TabIndex = 4;
+            // 
+            // buttonDve
+            // 
+            this.buttonDve.Location = new System.Drawing.Point(120, 170);
+            this.buttonDve.Name = "buttonDve";
+            this.buttonDve.Size = new System.Drawing.Size(100, 25);
+            this.buttonDve.TabIndex = 5;
+            this.buttonDve.Text = "Vypočti";
+            this.buttonDve.UseVisualStyleBackColor = true;
+            this.buttonDve.Click += new System.EventHandler(this.buttonDve_Click);
+            // 
+            // labelVysledkyDve
+            // 
+            this.labelVysledkyDve.AutoSize = true;
+            this.labelVysledkyDve.Location = new System.Drawing.Point(20, 210);
+            this.labelVysledkyDve.Name = "labelVysledkyDve";
+            // 
+            // pictureBoxTauu
+            // 
+            this.pictureBoxTauu.Image = global::Identifikace_2013.Properties.Resources.tauu;
+            this.pictureBoxTauu.Location = new System.Drawing.Point(290, 20);
+            this.pictureBoxTauu.Name = "pictureBoxTauu";
+            this.pictureBoxTauu.Size = new System.Drawing.Size(240, 160);
+            this.pictureBoxTauu.TabStop = false;
+            // 
+            // pictureBoxTauu1
+            // 
+            this.pictureBoxTauu1.Image = global::Identifikace_2013.Properties.Resources.tauu1;
+            this.pictureBoxTauu1.Location = new System.Drawing.Point(530, 20);
+            this.pictureBoxTauu1.Name = "pictureBoxTauu1";
+            this.pictureBoxTauu1.Size = new System.Drawing.Size(240, 160);
+            this.pictureBoxTauu1.TabStop = false;
+            // 
+            // tabPageAsta
+            // 
+            this.tabPageAsta.Controls.Add(this.labelAstaHt0);
+            this.tabPageAsta.Controls.Add(this.textBoxAstaHt0);
+            this.tabPageAsta.Controls.Add(this.labelAstaSmernice);
+            this.tabPageAsta.Controls.Add(this.textBoxAstaSmernice);
+            this.tabPageAsta.Controls.Add(this.labelAstaT0);
+            this.tabPageAsta.Controls.Add(this.textBoxAstaT0);
+            this.tabPageAsta.Controls.Add(this.buttonAsta);
+            this.tabPageAsta.Controls.Add(this.labelVysledkyAsta);
+            this.tabPageAsta.Controls.Add(this.pictureBoxAsta);
+            this.tabPageAsta.Location = new System.Drawing.Point(4, 22);
+            this.tabPageAsta.Name = "tabPageAsta";
+            this.tabPageAsta.Size = new System.Drawing.Size(776, 513);
+            this.tabPageAsta.TabIndex = 3;
+            this.tabPageAsta.Text = "Astatická soustava";
+            // 
+            // labelAstaHt0
+            // 
+            this.labelAstaHt0.AutoSize = true;
+            this.labelAstaHt0.Location = new System.Drawing.Point(20, 23);
+            this.labelAstaHt0.Name = "labelAstaHt0";
+            this.labelAstaHt0.Text = "h(t0) [-]";
+            // 
+            // textBoxAstaHt0
+            // 
+            this.textBoxAstaHt0.Location = new System.Drawing.Point(120, 20);
+            this.textBoxAstaHt0.Name = "textBoxAstaHt0";
+            this.textBoxAstaHt0.Size = new System.Drawing.Size(100, 20);
+            this.textBoxAstaHt0.TabIndex = 0;
+            // 
+            // labelAstaSmernice
+            // 
+            this.labelAstaSmernice.AutoSize = true;
+            this.labelAstaSmernice.Location = new System.Drawing.Point(20, 53);
+            this.labelAstaSmernice.Name = "labelAstaSmernice";
+            this.labelAstaSmernice.Text = "směrnice [1/s]";
+            // 
+            // textBoxAstaSmernice
+            // 
+            this.textBoxAstaSmernice.Location = new System.Drawing.Point(120, 50);
+            this.textBoxAstaSmernice.Name = "textBoxAstaSmernice";
+            this.textBoxAstaSmernice.Size = new System.Drawing.Size(100, 20);
+            this.textBoxAstaSmernice.TabIndex = 1;
+            // 
+            // labelAstaT0
+            // 
+            this.labelAstaT0.AutoSize = true;
+            this.labelAstaT0.Location = new System.Drawing.Point(20, 83);
+            this.labelAstaT0.Name = "labelAstaT0";
+            this.labelAstaT0.Text = "t0 [s]";
+            // 
+            // textBoxAstaT0
+            // 
+            this.textBoxAstaT0.Location = new System.Drawing.Point(120, 80);
+            this.textBoxAstaT0.Name = "textBoxAstaT0";
+            this.textBoxAstaT0.Size = new System.Drawing.Size(100, 20);
+            this.textBoxAstaT0.TabIndex = 2;
+            // 
+            // buttonAsta
+            // 
+            this.buttonAsta.Location = new System.Drawing.Point(120, 110);
+            this.buttonAsta.Name = "buttonAsta";
+            this.buttonAsta.Size = new System.Drawing.Size(100, 25);
+            this.buttonAsta.TabIndex = 3;
+            this.buttonAsta.Text = "Vypočti";
+            this.buttonAsta.UseVisualStyleBackColor = true;
+            this.buttonAsta.Click += new System.EventHandler(this.buttonAsta_Click);
+            // 
+            // labelVysledkyAsta
+            // 
+            this.labelVysledkyAsta.AutoSize = true;
+            this.labelVysledkyAsta.Location = new System.Drawing.Point(20, 150);
+            this.labelVysledkyAsta.Name = "labelVysledkyAsta";
+            // 
+            // pictureBoxAsta
+            // 
+            this.pictureBoxAsta.Image = global::Identifikace_2013.Properties.Resources.asta_2;
+            this.pictureBoxAsta.Location = new System.Drawing.Point(290, 20);
+            this.pictureBoxAsta.Name = "pictureBoxAsta";
+            this.pictureBoxAsta.Size = new System.Drawing.Size(240, 160);
+            this.pictureBoxAsta.TabStop = false;
+            // 
+            // tabPageGraf
+            // 
+            this.tabPageGraf.Controls.Add(this.labelModel);
+            this.tabPageGraf.Controls.Add(this.panelGraf);
+            this.tabPageGraf.Location = new System.Drawing.Point(4, 22);
+            this.tabPageGraf.Name = "tabPageGraf";
+            this.tabPageGraf.Size = new System.Drawing.Size(776, 513);
+            this.tabPageGraf.TabIndex = 4;
+            this.tabPageGraf.Text = "Přechodová charakteristika";
+            // 
+            // labelModel
+            // 
+            this.labelModel.AutoSize = true;
+            this.labelModel.Location = new System.Drawing.Point(20, 10);
+            this.labelModel.Name = "labelModel";
+            this.labelModel.Text = "Model: zatím nic nevypočteno";
+            // 
+            // panelGraf
+            // 
+            this.panelGraf.BackColor = System.Drawing.Color.White;
+            this.panelGraf.Location = new System.Drawing.Point(20, 40);
+            this.panelGraf.Name = "panelGraf";
+            this.panelGraf.Size = new System.Drawing.Size(736, 460);
+            this.panelGraf.TabIndex = 0;
+            this.panelGraf.Paint += new System.Windows.Forms.PaintEventHandler(this.panelGraf_Paint);
+            // 
             // tabPageNapoveda
             // 
             this.tabPageNapoveda.Controls.Add(this.textBoxNapoveda);
             this.tabPageNapoveda.Location = new System.Drawing.Point(4, 22);
             this.tabPageNapoveda.Name = "tabPageNapoveda";
             this.tabPageNapoveda.Size = new System.Drawing.Size(776, 513);
-            this.tabPageNapoveda.TabIndex = 1;
+            this.tabPageNapoveda.TabIndex = 5;
             this.tabPageNapoveda.Text = "Nápověda";
             // 
             // textBoxNapoveda
@@ -135,6 +535,15 @@ namespace Identifikace
             this.Text = "Identifikace regulované soustavy";
             this.tabControl1.ResumeLayout(false);
             this.tabPageUvod.ResumeLayout(false);
+            this.tabPageUvod.PerformLayout();
+            this.tabPageNas.ResumeLayout(false);
+            this.tabPageNas.PerformLayout();
+            this.tabPageDve.ResumeLayout(false);
+            this.tabPageDve.PerformLayout();
+            this.tabPageAsta.ResumeLayout(false);
+            this.tabPageAsta.PerformLayout();
+            this.tabPageGraf.ResumeLayout(false);
+            this.tabPageGraf.PerformLayout();
             this.tabPageNapoveda.ResumeLayout(false);
             this.tabPageNapoveda.PerformLayout();
             this.ResumeLayout(false);
@@ -149,6 +558,48 @@ namespace Identifikace
         private System.Windows.Forms.PictureBox pictureBoxLogo;
         private System.Windows.Forms.PictureBox pictureBoxLogoR4;
         private System.Windows.Forms.PictureBox pictureBoxLogoR41;
+        private System.Windows.Forms.TabPage tabPageNas;
+        private System.Windows.Forms.Label labelNasK;
+        private System.Windows.Forms.TextBox textBoxNasK;
+        private System.Windows.Forms.Label labelNasTu;
+        private System.Windows.Forms.TextBox textBoxNasTu;
+        private System.Windows.Forms.Label labelNasTn;
+        private System.Windows.Forms.TextBox textBoxNasTn;
+        private System.Windows.Forms.Label labelNasTi;
+        private System.Windows.Forms.TextBox textBoxNasTi;
+        private System.Windows.Forms.Button buttonNas;
+        private System.Windows.Forms.Label labelVysledkyNas;
+        private System.Windows.Forms.PictureBox pictureBoxObr1;
+        private System.Windows.Forms.PictureBox pictureBoxObr2;
+        private System.Windows.Forms.PictureBox pictureBoxObr3;
+        private System.Windows.Forms.TabPage tabPageDve;
+        private System.Windows.Forms.Label labelDveK;
+        private System.Windows.Forms.TextBox textBoxDveK;
+        private System.Windows.Forms.Label labelDveTu;
+        private System.Windows.Forms.TextBox textBoxDveTu;
+        private System.Windows.Forms.Label labelDveTn;
+        private System.Windows.Forms.TextBox textBoxDveTn;
+        private System.Windows.Forms.Label labelDveYt2;
+        private System.Windows.Forms.TextBox textBoxDveYt2;
+        private System.Windows.Forms.Label labelDveSoucet;
+        private System.Windows.Forms.TextBox textBoxDveSoucet;
+        private System.Windows.Forms.Button buttonDve;
+        private System.Windows.Forms.Label labelVysledkyDve;
+        private System.Windows.Forms.PictureBox pictureBoxTauu;
+        private System.Windows.Forms.PictureBox pictureBoxTauu1;
+        private System.Windows.Forms.TabPage tabPageAsta;
+        private System.Windows.Forms.Label labelAstaHt0;
+        private System.Windows.Forms.TextBox textBoxAstaHt0;
+        private System.Windows.Forms.Label labelAstaSmernice;
+        private System.Windows.Forms.TextBox textBoxAstaSmernice;
+        private System.Windows.Forms.Label labelAstaT0;
+        private System.Windows.Forms.TextBox textBoxAstaT0;
+        private System.Windows.Forms.Button buttonAsta;
+        private System.Windows.Forms.Label labelVysledkyAsta;
+        private System.Windows.Forms.PictureBox pictureBoxAsta;
+        private System.Windows.Forms.TabPage tabPageGraf;
+        private System.Windows.Forms.Label labelModel;
+        private System.Windows.Forms.Panel panelGraf;
         private System.Windows.Forms.TabPage tabPageNapoveda;
         private System.Windows.Forms.TextBox textBoxNapoveda;
         private System.Windows.Forms.Label labelStav;

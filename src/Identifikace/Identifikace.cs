@@ -104,7 +104,7 @@ namespace Identifikace
         protected double[] data8 = new double[13] { 0.016, 0.030, 0.050, 0.062, 0.072, 0.084, 0.092, 0.097, 0.100, 0.102, 0.103, 0.103, 0.104 };
         protected double[] data9 = { 0.02, 0.05, 0.10, 0.15, 0.20, 0.30, 0.40, 0.50, 0.60, 0.70, 0.80, 0.90, 1.0 };
         /// <summary>
-        /// astdata1 and astdata share six rows; the row found from ht0/smernice gives an order from
+        /// astdata1 and astdata share six rows; the row found from ht0/(smernice*t0) gives an order from
         /// 1 to 6.
         /// </summary>
         protected double[] astdata1 = { 0.368, 0.271, 0.224, 0.195, 0.175, 0.161 };
@@ -236,8 +236,8 @@ namespace Identifikace
 
         public void asta()
         {
-            // smernice must be nonzero before this division.
-            pomer = ht0 / smernice; //vypocet pomocne promenne
+            // smernice and t0 must be nonzero before this division.
+            pomer = ht0 / (smernice * t0); //vypocet pomocne promenne
             double A = Double.MaxValue;									//inicializace promenne A (maximalni hodnota)
             int B = astdata1.Length;									//inicializace promenne B, ktera je rovna 6-ti
             int i;  //deklaracia premennej pre for
@@ -575,7 +575,7 @@ namespace Identifikace
                             {
                                 faktorial = (faktorial / (radasta + 2 - j));
                             }
-                            Result[j + 1] = ((astakon[j] / faktorial) *  System.Math.Pow(x, j - 1)) * System.Math.Exp(-g * x);
+                            Result[j + 1] = ((astakon[j] / faktorial) *  System.Math.Pow(x, radasta + 1 - j)) * System.Math.Exp(-g * x);
                             if (radasta == 2)
                             {
                                 htchar[index1] = (Result[0] + Result[1] + Result[2] + Result[3]);

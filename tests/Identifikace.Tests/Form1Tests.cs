@@ -40,6 +40,15 @@ namespace Identifikace.Tests
             Prvek<TabControl>("tabControl1").SelectedTab = Prvek<TabPage>(nazev);
         }
 
+        /// <summary>Vyplní pole (dvojice jméno, text), stiskne tlačítko a vrátí text popisku výsledků.</summary>
+        string Vypocti(string tlacitko, string vysledky, params string[] pole)
+        {
+            for (int i = 0; i < pole.Length; i += 2)
+                Prvek<TextBox>(pole[i]).Text = pole[i + 1];
+            Prvek<Button>(tlacitko).PerformClick();
+            return Prvek<Label>(vysledky).Text;
+        }
+
         [Fact]
         public void Start_OknoMaIkonuAUvodniObrazky()
         {
@@ -57,6 +66,108 @@ namespace Identifikace.Tests
             Assert.True(napoveda.Visible && napoveda.ReadOnly);
             Assert.Contains("Vypočti", napoveda.Text);
             Assert.Equal(Zdroj("Help"), napoveda.Text);
+        }
+
+        /// <summary>Číslo z řádku „nazev = číslo“ popisku výsledků.</summary>
+        static double Hodnota(string vysledky, string nazev)
+        {
+            string radek = Array.Find(vysledky.Split('\n'), r => r.StartsWith(nazev + " = "));
+            return double.Parse(radek.Substring(nazev.Length + 3).Split(' ')[0]);
+        }
+
+        string NasobnaKonstanta(string k, string Tu, string Tn, string ti)
+        {
+            Stranka("tabPageNas");
+            return Vypocti("buttonNas", "labelVysledkyNas", "textBoxNasK", k, "textBoxNasTu", Tu, "textBoxNasTn", Tn, "textBoxNasTi", ti);
+        }
+
+        [Fact]
+        public void NasobnaKonstanta_UrciRadKonstantuACasy()
+        {
+            string vysledky = NasobnaKonstanta("2", "2", "6.27", "6");
+            Assert.StartsWith("Tu/Tn = 0.319\nn = 4\nyi = 0.353\nT = 1.643 s", vysledky);
+            // Model 2/(1.643 s + 1)^4 dosáhne 10, 90 a 98 % za 2.87, 10.97 a 14.92 s.
+            Assert.InRange(Hodnota(vysledky, "t(10 %)"), 2.8, 3.0);
+            Assert.InRange(Hodnota(vysledky, "t(90 %)"), 10.9, 11.2);
+            Assert.InRange(Hodnota(vysledky, "t(98 %)"), 14.8, 15.1);
+        }
+
+        [Fact]
+        public void NasobnaKonstanta_PriShodeVzdalenostiPonechaPredchoziRadek()
+        {
+            // Tu/Tn = 0.3645 leží přesně mezi řádky 0.319 (n = 4) a 0.410 (n = 5).
+            Assert.Contains("\nn = 4\n", NasobnaKonstanta("2", "0.3645", "1", "6"));
+        }
+
+        [Fact]
+        public void NasobnaKonstanta_ToleranceHledaniCasuPodleK()
+        {
+            foreach (string k in new[] { "0.05", "0.5", "50", "500", "5000" })
+            {
+                string vysledky = NasobnaKonstanta(k, "2", "6.27", "6");
+                Assert.InRange(Hodnota(vysledky, "t(10 %)"), 2.8, 3.0);
+                Assert.InRange(Hodnota(vysledky, "t(90 %)"), 10.9, 11.2);
+                Assert.InRange(Hodnota(vysledky, "t(98 %)"), 14.8, 15.1);
+            }
+        }
+
+        [Fact]
+        public void PrazdnePole_JeOznacenoANicSeNepocita()
+        {
+            Assert.Equal("", NasobnaKonstanta("2", "2", "", "6"));
+            Assert.Contains("Tn", Prvek<Label>("labelStav").Text);
+        }
+
+        [Fact]
+        public void DveKonstanty_SoucetSeRozdeliNaT1AT2()
+        {
+            Stranka("tabPageDve");
+            string vysledky = Vypocti("buttonDve", "labelVysledkyDve", "textBoxDveK", "1", "textBoxDveTu", "1", "textBoxDveTn", "10",
+                "textBoxDveYt2", "0.25", "textBoxDveSoucet", "12");
+            Assert.StartsWith("T1 = 11.009 s\nT2 = 0.991 s", vysledky);
+            // Model 1/((11.009 s + 1)(0.991 s + 1)) dosáhne 10, 90 a 98 % za 2.05, 26.39 a 44.11 s.
+            Assert.InRange(Hodnota(vysledky, "t(10 %)"), 2.0, 2.3);
+            Assert.InRange(Hodnota(vysledky, "t(90 %)"), 26.3, 27.7);
+            Assert.InRange(Hodnota(vysledky, "t(98 %)"), 44.0, 44.8);
+        }
+
+        [Fact]
+        public void Astaticka_UrciRadAKonstantu()
+        {
+            Stranka("tabPageAsta");
+            Assert.Equal("h(t0)/(směrnice·t0) = 0.224\nřád n = 3\nT = 2 s", Vypocti("buttonAsta", "labelVysledkyAsta",
+                "textBoxAstaHt0", "1.344", "textBoxAstaSmernice", "1", "textBoxAstaT0", "6"));
+        }
+
+        [Theory]
+        [InlineData(1.344, 6, 3, 2, new[] { 3, 6.0 }, new[] { 0.1796, 1.3443 })]
+        [InlineData(1.3125, 7.5, 5, 1.5, new[] { 3, 6, 12.0 }, new[] { 0.0337, 0.6155, 4.7387 })]
+        public void Astaticka_KrivkaJeOdezvouModelu(double ht0, double t0, int rad, double T, double[] casy, double[] h)
+        {
+            Identifikace ident = new Identifikace { ht0 = ht0, smernice = 1, t0 = t0 };
+            ident.asta();
+            ident.iLaplace_Asta();
+            Assert.Equal(rad, ident.radasta);
+            Assert.Equal(T, ident.caskonstasta, 6);
+            for (int i = 0; i < casy.Length; i++)
+                Assert.Equal(h[i], ident.htchar[(int)Math.Round(casy[i] * 100)], 4);
+        }
+
+        [Fact]
+        public void Graf_KresliKrivkuAPojmenujeModel()
+        {
+            DveKonstanty_SoucetSeRozdeliNaT1AT2();
+            Stranka("tabPageGraf");
+            Assert.Equal("Model: dvě časové konstanty", Prvek<Label>("labelModel").Text);
+            Panel graf = Prvek<Panel>("panelGraf");
+            Bitmap obraz = new Bitmap(graf.Width, graf.Height);
+            graf.DrawToBitmap(obraz, new Rectangle(0, 0, graf.Width, graf.Height));
+            int modrych = 0;
+            for (int x = 0; x < obraz.Width; x++)
+                for (int y = 0; y < obraz.Height; y++)
+                    if (obraz.GetPixel(x, y).ToArgb() == Color.Blue.ToArgb())
+                        modrych++;
+            Assert.True(modrych > graf.Width / 2);
         }
     }
 }
