@@ -73,6 +73,31 @@ namespace Identifikace
             this.buttonAsta = new System.Windows.Forms.Button();
             this.labelVysledkyAsta = new System.Windows.Forms.Label();
             this.pictureBoxAsta = new System.Windows.Forms.PictureBox();
+            this.tabPageSkmi = new System.Windows.Forms.TabPage();
+            this.radioButtonMetoda1 = new System.Windows.Forms.RadioButton();
+            this.radioButtonMetoda2 = new System.Windows.Forms.RadioButton();
+            this.groupBoxMetoda1 = new System.Windows.Forms.GroupBox();
+            this.labelPa1 = new System.Windows.Forms.Label();
+            this.textBoxPa1 = new System.Windows.Forms.TextBox();
+            this.labelPa2 = new System.Windows.Forms.Label();
+            this.textBoxPa2 = new System.Windows.Forms.TextBox();
+            this.labelT1 = new System.Windows.Forms.Label();
+            this.textBoxT1 = new System.Windows.Forms.TextBox();
+            this.labelT2 = new System.Windows.Forms.Label();
+            this.textBoxT2 = new System.Windows.Forms.TextBox();
+            this.groupBoxMetoda2 = new System.Windows.Forms.GroupBox();
+            this.labelSigmaM = new System.Windows.Forms.Label();
+            this.textBoxSigmaM = new System.Windows.Forms.TextBox();
+            this.labelSigmaM1 = new System.Windows.Forms.Label();
+            this.textBoxSigmaM1 = new System.Windows.Forms.TextBox();
+            this.labelT0Skmi = new System.Windows.Forms.Label();
+            this.textBoxT0Skmi = new System.Windows.Forms.TextBox();
+            this.labelYmax = new System.Windows.Forms.Label();
+            this.textBoxYmax = new System.Windows.Forms.TextBox();
+            this.buttonSkmi = new System.Windows.Forms.Button();
+            this.buttonVymazat = new System.Windows.Forms.Button();
+            this.labelVysledkySkmi = new System.Windows.Forms.Label();
+            this.pictureBoxSkmi = new System.Windows.Forms.PictureBox();
             this.tabPageGraf = new System.Windows.Forms.TabPage();
             this.labelModel = new System.Windows.Forms.Label();
             this.panelGraf = new System.Windows.Forms.Panel();
@@ -84,6 +109,9 @@ namespace Identifikace
             this.tabPageNas.SuspendLayout();
             this.tabPageDve.SuspendLayout();
             this.tabPageAsta.SuspendLayout();
+            this.tabPageSkmi.SuspendLayout();
+            this.groupBoxMetoda1.SuspendLayout();
+            this.groupBoxMetoda2.SuspendLayout();
             this.tabPageGraf.SuspendLayout();
             this.tabPageNapoveda.SuspendLayout();
             this.SuspendLayout();
@@ -94,6 +122,7 @@ namespace Identifikace
             this.tabControl1.Controls.Add(this.tabPageNas);
             this.tabControl1.Controls.Add(this.tabPageDve);
             this.tabControl1.Controls.Add(this.tabPageAsta);
+            this.tabControl1.Controls.Add(this.tabPageSkmi);
             this.tabControl1.Controls.Add(this.tabPageGraf);
             this.tabControl1.Controls.Add(this.tabPageNapoveda);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -471,6 +500,224 @@ namespace Identifikace
             this.pictureBoxAsta.Size = new System.Drawing.Size(240, 160);
             this.pictureBoxAsta.TabStop = false;
             // 
+            // tabPageSkmi
+            // 
+            this.tabPageSkmi.Controls.Add(this.radioButtonMetoda1);
+            this.tabPageSkmi.Controls.Add(this.radioButtonMetoda2);
+            this.tabPageSkmi.Controls.Add(this.groupBoxMetoda1);
+            this.tabPageSkmi.Controls.Add(this.groupBoxMetoda2);
+            this.tabPageSkmi.Controls.Add(this.buttonSkmi);
+            this.tabPageSkmi.Controls.Add(this.buttonVymazat);
+            this.tabPageSkmi.Controls.Add(this.labelVysledkySkmi);
+            this.tabPageSkmi.Controls.Add(this.pictureBoxSkmi);
+            this.tabPageSkmi.Location = new System.Drawing.Point(4, 22);
+            this.tabPageSkmi.Name = "tabPageSkmi";
+            this.tabPageSkmi.Size = new System.Drawing.Size(776, 513);
+            this.tabPageSkmi.TabIndex = 4;
+            this.tabPageSkmi.Text = "Kmitavá soustava";
+            // 
+            // radioButtonMetoda1
+            // 
+            this.radioButtonMetoda1.AutoSize = true;
+            this.radioButtonMetoda1.Checked = true;
+            this.radioButtonMetoda1.Location = new System.Drawing.Point(20, 15);
+            this.radioButtonMetoda1.Name = "radioButtonMetoda1";
+            this.radioButtonMetoda1.TabIndex = 0;
+            this.radioButtonMetoda1.TabStop = true;
+            this.radioButtonMetoda1.Text = "Metoda 1";
+            this.radioButtonMetoda1.UseVisualStyleBackColor = true;
+            this.radioButtonMetoda1.CheckedChanged += new System.EventHandler(this.radioButtonMetoda1_CheckedChanged);
+            // 
+            // radioButtonMetoda2
+            // 
+            this.radioButtonMetoda2.AutoSize = true;
+            this.radioButtonMetoda2.Location = new System.Drawing.Point(120, 15);
+            this.radioButtonMetoda2.Name = "radioButtonMetoda2";
+            this.radioButtonMetoda2.TabIndex = 1;
+            this.radioButtonMetoda2.Text = "Metoda 2";
+            this.radioButtonMetoda2.UseVisualStyleBackColor = true;
+            // 
+            // groupBoxMetoda1
+            // 
+            this.groupBoxMetoda1.Controls.Add(this.labelPa1);
+            this.groupBoxMetoda1.Controls.Add(this.textBoxPa1);
+            this.groupBoxMetoda1.Controls.Add(this.labelPa2);
+            this.groupBoxMetoda1.Controls.Add(this.textBoxPa2);
+            this.groupBoxMetoda1.Controls.Add(this.labelT1);
+            this.groupBoxMetoda1.Controls.Add(this.textBoxT1);
+            this.groupBoxMetoda1.Controls.Add(this.labelT2);
+            this.groupBoxMetoda1.Controls.Add(this.textBoxT2);
+            this.groupBoxMetoda1.Location = new System.Drawing.Point(10, 45);
+            this.groupBoxMetoda1.Name = "groupBoxMetoda1";
+            this.groupBoxMetoda1.Size = new System.Drawing.Size(260, 150);
+            this.groupBoxMetoda1.TabIndex = 2;
+            this.groupBoxMetoda1.TabStop = false;
+            this.groupBoxMetoda1.Text = "Metoda 1";
+            // 
+            // labelPa1
+            // 
+            this.labelPa1.AutoSize = true;
+            this.labelPa1.Location = new System.Drawing.Point(10, 23);
+            this.labelPa1.Name = "labelPa1";
+            this.labelPa1.Text = "pa1 [-]";
+            // 
+            // textBoxPa1
+            // 
+            this.textBoxPa1.Location = new System.Drawing.Point(110, 20);
+            this.textBoxPa1.Name = "textBoxPa1";
+            this.textBoxPa1.Size = new System.Drawing.Size(100, 20);
+            this.textBoxPa1.TabIndex = 0;
+            // 
+            // labelPa2
+            // 
+            this.labelPa2.AutoSize = true;
+            this.labelPa2.Location = new System.Drawing.Point(10, 53);
+            this.labelPa2.Name = "labelPa2";
+            this.labelPa2.Text = "pa2 [-]";
+            // 
+            // textBoxPa2
+            // 
+            this.textBoxPa2.Location = new System.Drawing.Point(110, 50);
+            this.textBoxPa2.Name = "textBoxPa2";
+            this.textBoxPa2.Size = new System.Drawing.Size(100, 20);
+            this.textBoxPa2.TabIndex = 1;
+            // 
+            // labelT1
+            // 
+            this.labelT1.AutoSize = true;
+            this.labelT1.Location = new System.Drawing.Point(10, 83);
+            this.labelT1.Name = "labelT1";
+            this.labelT1.Text = "t1 [s]";
+            // 
+            // textBoxT1
+            // 
+            this.textBoxT1.Location = new System.Drawing.Point(110, 80);
+            this.textBoxT1.Name = "textBoxT1";
+            this.textBoxT1.Size = new System.Drawing.Size(100, 20);
+            this.textBoxT1.TabIndex = 2;
+            // 
+            // labelT2
+            // 
+            this.labelT2.AutoSize = true;
+            this.labelT2.Location = new System.Drawing.Point(10, 113);
+            this.labelT2.Name = "labelT2";
+            this.labelT2.Text = "t2 [s]";
+            // 
+            // textBoxT2
+            // 
+            this.textBoxT2.Location = new System.Drawing.Point(110, 110);
+            this.textBoxT2.Name = "textBoxT2";
+            this.textBoxT2.Size = new System.Drawing.Size(100, 20);
+            this.textBoxT2.TabIndex = 3;
+            // 
+            // groupBoxMetoda2
+            // 
+            this.groupBoxMetoda2.Controls.Add(this.labelSigmaM);
+            this.groupBoxMetoda2.Controls.Add(this.textBoxSigmaM);
+            this.groupBoxMetoda2.Controls.Add(this.labelSigmaM1);
+            this.groupBoxMetoda2.Controls.Add(this.textBoxSigmaM1);
+            this.groupBoxMetoda2.Controls.Add(this.labelT0Skmi);
+            this.groupBoxMetoda2.Controls.Add(this.textBoxT0Skmi);
+            this.groupBoxMetoda2.Controls.Add(this.labelYmax);
+            this.groupBoxMetoda2.Controls.Add(this.textBoxYmax);
+            this.groupBoxMetoda2.Location = new System.Drawing.Point(10, 45);
+            this.groupBoxMetoda2.Name = "groupBoxMetoda2";
+            this.groupBoxMetoda2.Size = new System.Drawing.Size(260, 150);
+            this.groupBoxMetoda2.TabIndex = 3;
+            this.groupBoxMetoda2.TabStop = false;
+            this.groupBoxMetoda2.Text = "Metoda 2";
+            this.groupBoxMetoda2.Visible = false;
+            // 
+            // labelSigmaM
+            // 
+            this.labelSigmaM.AutoSize = true;
+            this.labelSigmaM.Location = new System.Drawing.Point(10, 23);
+            this.labelSigmaM.Name = "labelSigmaM";
+            this.labelSigmaM.Text = "sigma m [-]";
+            // 
+            // textBoxSigmaM
+            // 
+            this.textBoxSigmaM.Location = new System.Drawing.Point(110, 20);
+            this.textBoxSigmaM.Name = "textBoxSigmaM";
+            this.textBoxSigmaM.Size = new System.Drawing.Size(100, 20);
+            this.textBoxSigmaM.TabIndex = 0;
+            // 
+            // labelSigmaM1
+            // 
+            this.labelSigmaM1.AutoSize = true;
+            this.labelSigmaM1.Location = new System.Drawing.Point(10, 53);
+            this.labelSigmaM1.Name = "labelSigmaM1";
+            this.labelSigmaM1.Text = "sigma m+1 [-]";
+            // 
+            // textBoxSigmaM1
+            // 
+            this.textBoxSigmaM1.Location = new System.Drawing.Point(110, 50);
+            this.textBoxSigmaM1.Name = "textBoxSigmaM1";
+            this.textBoxSigmaM1.Size = new System.Drawing.Size(100, 20);
+            this.textBoxSigmaM1.TabIndex = 1;
+            // 
+            // labelT0Skmi
+            // 
+            this.labelT0Skmi.AutoSize = true;
+            this.labelT0Skmi.Location = new System.Drawing.Point(10, 83);
+            this.labelT0Skmi.Name = "labelT0Skmi";
+            this.labelT0Skmi.Text = "t0 [s]";
+            // 
+            // textBoxT0Skmi
+            // 
+            this.textBoxT0Skmi.Location = new System.Drawing.Point(110, 80);
+            this.textBoxT0Skmi.Name = "textBoxT0Skmi";
+            this.textBoxT0Skmi.Size = new System.Drawing.Size(100, 20);
+            this.textBoxT0Skmi.TabIndex = 2;
+            // 
+            // labelYmax
+            // 
+            this.labelYmax.AutoSize = true;
+            this.labelYmax.Location = new System.Drawing.Point(10, 113);
+            this.labelYmax.Name = "labelYmax";
+            this.labelYmax.Text = "ymax [-]";
+            // 
+            // textBoxYmax
+            // 
+            this.textBoxYmax.Location = new System.Drawing.Point(110, 110);
+            this.textBoxYmax.Name = "textBoxYmax";
+            this.textBoxYmax.Size = new System.Drawing.Size(100, 20);
+            this.textBoxYmax.TabIndex = 3;
+            // 
+            // buttonSkmi
+            // 
+            this.buttonSkmi.Location = new System.Drawing.Point(20, 210);
+            this.buttonSkmi.Name = "buttonSkmi";
+            this.buttonSkmi.Size = new System.Drawing.Size(100, 25);
+            this.buttonSkmi.TabIndex = 4;
+            this.buttonSkmi.Text = "Vypočti";
+            this.buttonSkmi.UseVisualStyleBackColor = true;
+            this.buttonSkmi.Click += new System.EventHandler(this.buttonSkmi_Click);
+            // 
+            // buttonVymazat
+            // 
+            this.buttonVymazat.Location = new System.Drawing.Point(140, 210);
+            this.buttonVymazat.Name = "buttonVymazat";
+            this.buttonVymazat.Size = new System.Drawing.Size(100, 25);
+            this.buttonVymazat.TabIndex = 5;
+            this.buttonVymazat.Text = "Vymazat";
+            this.buttonVymazat.UseVisualStyleBackColor = true;
+            this.buttonVymazat.Click += new System.EventHandler(this.buttonVymazat_Click);
+            // 
+            // labelVysledkySkmi
+            // 
+            this.labelVysledkySkmi.AutoSize = true;
+            this.labelVysledkySkmi.Location = new System.Drawing.Point(20, 250);
+            this.labelVysledkySkmi.Name = "labelVysledkySkmi";
+            // 
+            // pictureBoxSkmi
+            // 
+            this.pictureBoxSkmi.Image = global::Identifikace_2013.Properties.Resources.skmi_5;
+            this.pictureBoxSkmi.Location = new System.Drawing.Point(290, 20);
+            this.pictureBoxSkmi.Name = "pictureBoxSkmi";
+            this.pictureBoxSkmi.Size = new System.Drawing.Size(240, 160);
+            this.pictureBoxSkmi.TabStop = false;
+            // 
             // tabPageGraf
             // 
             this.tabPageGraf.Controls.Add(this.labelModel);
@@ -478,7 +725,7 @@ namespace Identifikace
             this.tabPageGraf.Location = new System.Drawing.Point(4, 22);
             this.tabPageGraf.Name = "tabPageGraf";
             this.tabPageGraf.Size = new System.Drawing.Size(776, 513);
-            this.tabPageGraf.TabIndex = 4;
+            this.tabPageGraf.TabIndex = 5;
             this.tabPageGraf.Text = "Přechodová charakteristika";
             // 
             // labelModel
@@ -503,7 +750,7 @@ namespace Identifikace
             this.tabPageNapoveda.Location = new System.Drawing.Point(4, 22);
             this.tabPageNapoveda.Name = "tabPageNapoveda";
             this.tabPageNapoveda.Size = new System.Drawing.Size(776, 513);
-            this.tabPageNapoveda.TabIndex = 5;
+            this.tabPageNapoveda.TabIndex = 6;
             this.tabPageNapoveda.Text = "Nápověda";
             // 
             // textBoxNapoveda
@@ -542,6 +789,12 @@ namespace Identifikace
             this.tabPageDve.PerformLayout();
             this.tabPageAsta.ResumeLayout(false);
             this.tabPageAsta.PerformLayout();
+            this.tabPageSkmi.ResumeLayout(false);
+            this.tabPageSkmi.PerformLayout();
+            this.groupBoxMetoda1.ResumeLayout(false);
+            this.groupBoxMetoda1.PerformLayout();
+            this.groupBoxMetoda2.ResumeLayout(false);
+            this.groupBoxMetoda2.PerformLayout();
             this.tabPageGraf.ResumeLayout(false);
             this.tabPageGraf.PerformLayout();
             this.tabPageNapoveda.ResumeLayout(false);
@@ -597,6 +850,31 @@ namespace Identifikace
         private System.Windows.Forms.Button buttonAsta;
         private System.Windows.Forms.Label labelVysledkyAsta;
         private System.Windows.Forms.PictureBox pictureBoxAsta;
+        private System.Windows.Forms.TabPage tabPageSkmi;
+        private System.Windows.Forms.RadioButton radioButtonMetoda1;
+        private System.Windows.Forms.RadioButton radioButtonMetoda2;
+        private System.Windows.Forms.GroupBox groupBoxMetoda1;
+        private System.Windows.Forms.Label labelPa1;
+        private System.Windows.Forms.TextBox textBoxPa1;
+        private System.Windows.Forms.Label labelPa2;
+        private System.Windows.Forms.TextBox textBoxPa2;
+        private System.Windows.Forms.Label labelT1;
+        private System.Windows.Forms.TextBox textBoxT1;
+        private System.Windows.Forms.Label labelT2;
+        private System.Windows.Forms.TextBox textBoxT2;
+        private System.Windows.Forms.GroupBox groupBoxMetoda2;
+        private System.Windows.Forms.Label labelSigmaM;
+        private System.Windows.Forms.TextBox textBoxSigmaM;
+        private System.Windows.Forms.Label labelSigmaM1;
+        private System.Windows.Forms.TextBox textBoxSigmaM1;
+        private System.Windows.Forms.Label labelT0Skmi;
+        private System.Windows.Forms.TextBox textBoxT0Skmi;
+        private System.Windows.Forms.Label labelYmax;
+        private System.Windows.Forms.TextBox textBoxYmax;
+        private System.Windows.Forms.Button buttonSkmi;
+        private System.Windows.Forms.Button buttonVymazat;
+        private System.Windows.Forms.Label labelVysledkySkmi;
+        private System.Windows.Forms.PictureBox pictureBoxSkmi;
         private System.Windows.Forms.TabPage tabPageGraf;
         private System.Windows.Forms.Label labelModel;
         private System.Windows.Forms.Panel panelGraf;

@@ -89,6 +89,37 @@ namespace Identifikace
             hotovo();
         }
 
+        private void radioButtonMetoda1_CheckedChanged(object sender, EventArgs e)
+        {
+            ident.metoda = radioButtonMetoda2.Checked;
+            groupBoxMetoda1.Visible = !ident.metoda;
+            groupBoxMetoda2.Visible = ident.metoda;
+            pictureBoxSkmi.Image = ident.metoda ? Identifikace_2013.Properties.Resources.skmi_6 : Identifikace_2013.Properties.Resources.skmi_5;
+        }
+
+        private void buttonSkmi_Click(object sender, EventArgs e)
+        {
+            if (ident.metoda ? !(nacti(textBoxSigmaM, "sigma m", out ident.sigma_m) && nacti(textBoxSigmaM1, "sigma m+1", out ident.sigma_m1)
+                    && nacti(textBoxT0Skmi, "t0", out ident.t0_skmi) && nacti(textBoxYmax, "ymax", out ident.ymax))
+                : !(nacti(textBoxPa1, "pa1", out ident.pa1) && nacti(textBoxPa2, "pa2", out ident.pa2)
+                    && nacti(textBoxT1, "t1", out ident.t1_skmi) && nacti(textBoxT2, "t2", out ident.t2_skmi)))
+                return;
+            ident.sKmi();
+            ident.iLaplace_sKmi();
+            labelVysledkySkmi.Text = "os = " + cislo(ident.os) + " %\nksi = " + cislo(ident.ksi) + "\nwn = " + cislo(ident.wn) + " rad/s"
+                + (ident.metoda ? "\nT = " + cislo(ident.Tskmi) + " s" : "")
+                + "\ntr = " + cislo(ident.tr) + " s\nts = " + cislo(ident.ts) + " s\ntp = " + cislo(ident.tp) + " s";
+            hotovo();
+        }
+
+        private void buttonVymazat_Click(object sender, EventArgs e)
+        {
+            ident.vymaz_skmi();
+            foreach (TextBox pole in new[] { textBoxPa1, textBoxPa2, textBoxT1, textBoxT2, textBoxSigmaM, textBoxSigmaM1, textBoxT0Skmi, textBoxYmax })
+                pole.Clear();
+            labelVysledkySkmi.Text = "";
+        }
+
         /// <summary>
         /// Kreslí h(t) posledního výpočtu; osy jsou měřítkem přizpůsobeny datům.
         /// </summary>

@@ -81,12 +81,19 @@ namespace Identifikace.Tests
             return Vypocti("buttonNas", "labelVysledkyNas", "textBoxNasK", k, "textBoxNasTu", Tu, "textBoxNasTn", Tn, "textBoxNasTi", ti);
         }
 
-        [Fact]
-        public void NasobnaKonstanta_UrciRadKonstantuACasy()
+        // Tolerance hledání časů se volí podle k, proto se časy ověřují pro k z každého pásma.
+        [Theory]
+        [InlineData("2")]
+        [InlineData("0.05")]
+        [InlineData("0.5")]
+        [InlineData("50")]
+        [InlineData("500")]
+        [InlineData("5000")]
+        public void NasobnaKonstanta_UrciRadKonstantuACasy(string k)
         {
-            string vysledky = NasobnaKonstanta("2", "2", "6.27", "6");
+            string vysledky = NasobnaKonstanta(k, "2", "6.27", "6");
             Assert.StartsWith("Tu/Tn = 0.319\nn = 4\nyi = 0.353\nT = 1.643 s", vysledky);
-            // Model 2/(1.643 s + 1)^4 dosáhne 10, 90 a 98 % za 2.87, 10.97 a 14.92 s.
+            // Model k/(1.643 s + 1)^4 dosáhne 10, 90 a 98 % za 2.87, 10.97 a 14.92 s.
             Assert.InRange(Hodnota(vysledky, "t(10 %)"), 2.8, 3.0);
             Assert.InRange(Hodnota(vysledky, "t(90 %)"), 10.9, 11.2);
             Assert.InRange(Hodnota(vysledky, "t(98 %)"), 14.8, 15.1);
@@ -97,18 +104,6 @@ namespace Identifikace.Tests
         {
             // Tu/Tn = 0.3645 leží přesně mezi řádky 0.319 (n = 4) a 0.410 (n = 5).
             Assert.Contains("\nn = 4\n", NasobnaKonstanta("2", "0.3645", "1", "6"));
-        }
-
-        [Fact]
-        public void NasobnaKonstanta_ToleranceHledaniCasuPodleK()
-        {
-            foreach (string k in new[] { "0.05", "0.5", "50", "500", "5000" })
-            {
-                string vysledky = NasobnaKonstanta(k, "2", "6.27", "6");
-                Assert.InRange(Hodnota(vysledky, "t(10 %)"), 2.8, 3.0);
-                Assert.InRange(Hodnota(vysledky, "t(90 %)"), 10.9, 11.2);
-                Assert.InRange(Hodnota(vysledky, "t(98 %)"), 14.8, 15.1);
-            }
         }
 
         [Fact]
@@ -168,6 +163,46 @@ namespace Identifikace.Tests
                     if (obraz.GetPixel(x, y).ToArgb() == Color.Blue.ToArgb())
                         modrych++;
             Assert.True(modrych > graf.Width / 2);
+        }
+
+        string Kmitava(params string[] pole)
+        {
+            Stranka("tabPageSkmi");
+            return Vypocti("buttonSkmi", "labelVysledkySkmi", pole);
+        }
+
+        [Fact]
+        public void Kmitava_Metoda1()
+        {
+            Assert.Equal("os = 20 %\nksi = 0.456\nwn = 1.177 rad/s\ntr = 1.53 s\nts = 7.456 s\ntp = 3 s",
+                Kmitava("textBoxPa1", "1.2", "textBoxPa2", "1", "textBoxT1", "2", "textBoxT2", "8"));
+        }
+
+        [Fact]
+        public void Kmitava_Metoda2()
+        {
+            Stranka("tabPageSkmi");
+            Prvek<RadioButton>("radioButtonMetoda2").PerformClick();
+            Assert.True(Prvek<GroupBox>("groupBoxMetoda2").Visible && !Prvek<GroupBox>("groupBoxMetoda1").Visible);
+            Assert.Equal("os = 33.333 %\nksi = 0.33\nwn = 1.331 rad/s\nT = 0.751 s\ntr = 1.352 s\nts = 9.102 s\ntp = 2.5 s",
+                Kmitava("textBoxSigmaM", "0.3", "textBoxSigmaM1", "0.1", "textBoxT0Skmi", "5", "textBoxYmax", "1.3"));
+        }
+
+        [Fact]
+        public void Kmitava_VymazatVyprazdniStranku()
+        {
+            Kmitava_Metoda1();
+            Prvek<Button>("buttonVymazat").PerformClick();
+            Assert.Equal("", Prvek<TextBox>("textBoxPa1").Text + Prvek<TextBox>("textBoxT2").Text + Prvek<Label>("labelVysledkySkmi").Text);
+        }
+
+        [Fact]
+        public void Kmitava_PrazdnePoleJeOznaceno()
+        {
+            Stranka("tabPageSkmi");
+            Prvek<RadioButton>("radioButtonMetoda2").PerformClick();
+            Assert.Equal("", Kmitava("textBoxSigmaM", "0.3", "textBoxSigmaM1", "0.1", "textBoxT0Skmi", "5", "textBoxYmax", "x"));
+            Assert.Contains("ymax", Prvek<Label>("labelStav").Text);
         }
     }
 }
