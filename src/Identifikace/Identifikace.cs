@@ -161,8 +161,12 @@ namespace Identifikace
             // to 10.
             n = data2[index];		//řád soustavy z definovaného pole hodnot 'data2'
             // The time constant averages three estimates with weights 1, 2 and 2, divided by 5.
-            // When n is 1, the ti term divides by zero.
+            // When n is 1, Tu and ti carry no estimate (table row 0.0 and n - 1 = 0), so only Tn is used.
             caskonst = ((Tu / data3[index]) + (Tn / data4[index] * 2) + (ti / (n - 1) * 2)) / 5;  //výpočet časové konstanty
+            if (n == 1)
+            {
+                caskonst = Tn / data4[index];
+            }
         }
 
         //algoritmus pro soustavu se dvěma časovými konstantami
@@ -228,9 +232,9 @@ namespace Identifikace
             // = 0.2.
             tau4 = (tau2 * 2 + tau3) / 3;
 
-            // Splits the sum soucetckt1t2 into two time constants, so caskonst1 + caskonst2 always
-            // equals that sum.
-            caskonst2 = tau2 * soucetckt1t2 / (tau4 + 1);
+            // Splits the sum soucetckt1t2 into two time constants in the ratio caskonst2 / caskonst1
+            // = tau4, so caskonst1 + caskonst2 always equals that sum.
+            caskonst2 = tau4 * soucetckt1t2 / (tau4 + 1);
             caskonst1 = soucetckt1t2 - caskonst2;
         }
 
@@ -365,7 +369,8 @@ namespace Identifikace
         public void iLaplace_BezKmiDveT()
         {
             // These are the partial-fraction coefficients of k/((T1 s + 1)(T2 s + 1)) divided by
-            // s. If caskonst1 equals caskonst2, b equals c and bb and cc divide by zero.
+            // s. If caskonst1 equals caskonst2, b equals c and bb and cc divide by zero, so the loop
+            // uses the double-pole form instead.
             a = k / (caskonst1 * caskonst2);
             b = 1 / caskonst1;
             c = 1 / caskonst2;
@@ -385,6 +390,10 @@ namespace Identifikace
                 x += 0.01;
                 time[i] = x;
                 htchar[i] = aa + bb *  System.Math.Exp(- b * x) + cc  *  System.Math.Exp(- c * x);  //přepsání do jazyka C#
+                if (b == c)
+                {
+                    htchar[i] = aa - (aa + a / b * x) * System.Math.Exp(-b * x);   //dvojnásobná časová konstanta
+                }
             }
             muzuht = true;
             muzuasta = false;
@@ -424,13 +433,12 @@ namespace Identifikace
                         x += 0.01;
                         time[index1] = x;
                         
-                        // When n is 1 this loop never runs, so htchar stays zero for the whole
-                        // curve.
-                        for (int i = 1; i < n; i++)													// cyklus na vypocet parametru
+                        // The pass with i = 0 only refills Result[1], but it is the only pass when n is 1.
+                        for (int i = 0; i < n; i++)													// cyklus na vypocet parametru
                         { //nasobnost faktorialu
                             // The hard-coded factorials cover i up to 9, which matches the largest
                             // table order of 10.
-                            if (i == 1)
+                            if (i <= 1)
                             {
                                 faktorial = 1;
                             }

@@ -107,23 +107,49 @@ namespace Identifikace.Tests
         }
 
         [Fact]
+        public void NasobnaKonstanta_PrvniRad()
+        {
+            // Tu/Tn = 0.02 je nejblíže prvnímu řádku tabulky; model 2/(5 s + 1) dosáhne 10 a 90 % za 0.53 a 11.51 s.
+            string vysledky = NasobnaKonstanta("2", "0.1", "5", "0");
+            Assert.StartsWith("Tu/Tn = 0.02\nn = 1\nyi = 0\nT = 5 s", vysledky);
+            Assert.InRange(Hodnota(vysledky, "t(10 %)"), 0.5, 0.6);
+            Assert.InRange(Hodnota(vysledky, "t(90 %)"), 11.4, 11.8);
+        }
+
+        [Fact]
         public void PrazdnePole_JeOznacenoANicSeNepocita()
         {
             Assert.Equal("", NasobnaKonstanta("2", "2", "", "6"));
             Assert.Contains("Tn", Prvek<Label>("labelStav").Text);
         }
 
+        string DveKonstanty(string Tu, string yt2)
+        {
+            Stranka("tabPageDve");
+            return Vypocti("buttonDve", "labelVysledkyDve", "textBoxDveK", "1", "textBoxDveTu", Tu, "textBoxDveTn", "10",
+                "textBoxDveYt2", yt2, "textBoxDveSoucet", "12");
+        }
+
         [Fact]
         public void DveKonstanty_SoucetSeRozdeliNaT1AT2()
         {
-            Stranka("tabPageDve");
-            string vysledky = Vypocti("buttonDve", "labelVysledkyDve", "textBoxDveK", "1", "textBoxDveTu", "1", "textBoxDveTn", "10",
-                "textBoxDveYt2", "0.25", "textBoxDveSoucet", "12");
-            Assert.StartsWith("T1 = 11.009 s\nT2 = 0.991 s", vysledky);
-            // Model 1/((11.009 s + 1)(0.991 s + 1)) dosáhne 10, 90 a 98 % za 2.05, 26.39 a 44.11 s.
-            Assert.InRange(Hodnota(vysledky, "t(10 %)"), 2.0, 2.3);
-            Assert.InRange(Hodnota(vysledky, "t(90 %)"), 26.3, 27.7);
-            Assert.InRange(Hodnota(vysledky, "t(98 %)"), 44.0, 44.8);
+            string vysledky = DveKonstanty("1", "0.25");
+            // tau2 = 0.1049 (z y(t2)) a tau3 = 0.6 (z Tu/Tn) dají průměrný poměr T2/T1 = 0.27.
+            Assert.StartsWith("T1 = 9.449 s\nT2 = 2.551 s", vysledky);
+            // Model 1/((9.449 s + 1)(2.551 s + 1)) dosáhne 10, 90 a 98 % za 2.72, 24.73 a 39.94 s.
+            Assert.InRange(Hodnota(vysledky, "t(10 %)"), 2.7, 3.0);
+            Assert.InRange(Hodnota(vysledky, "t(90 %)"), 24.7, 25.8);
+            Assert.InRange(Hodnota(vysledky, "t(98 %)"), 39.9, 40.5);
+        }
+
+        [Fact]
+        public void DveKonstanty_ShodneKonstanty()
+        {
+            // Poslední řádky obou tabulek dají T2/T1 = 1; model 1/(6 s + 1)^2 dosáhne 10 a 90 % za 3.19 a 23.34 s.
+            string vysledky = DveKonstanty("1.04", "0.1611");
+            Assert.StartsWith("T1 = 6 s\nT2 = 6 s", vysledky);
+            Assert.InRange(Hodnota(vysledky, "t(10 %)"), 3.1, 3.4);
+            Assert.InRange(Hodnota(vysledky, "t(90 %)"), 23.3, 24.3);
         }
 
         [Fact]
@@ -151,7 +177,7 @@ namespace Identifikace.Tests
         [Fact]
         public void Graf_KresliKrivkuAPojmenujeModel()
         {
-            DveKonstanty_SoucetSeRozdeliNaT1AT2();
+            DveKonstanty("1", "0.25");
             Stranka("tabPageGraf");
             Assert.Equal("Model: dvě časové konstanty", Prvek<Label>("labelModel").Text);
             Panel graf = Prvek<Panel>("panelGraf");
