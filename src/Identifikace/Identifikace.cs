@@ -127,23 +127,23 @@ namespace Identifikace
             int B = data.Length;							//inicializace promenne B, ktera je rovna 10-ti 
             double[] Result = new double[data.Length];		// vytvoreni pole 
             {												//zacatek cyklu pro nalezeni merici veliciny 
-                int withBlock = 0;							//inicializace pomocne promenne cyklu 
-                for (; withBlock < B; withBlock++)	//dokud withBlock je min nez B PRIRAZOVAT HODNOTU 
+                int radek = 0;							//inicializace pomocne promenne cyklu 
+                for (; radek < B; radek++)	//dokud radek je min nez B PRIRAZOVAT HODNOTU 
                 {											//aritmetika 
                     // The search finds the row nearest to Tauu; because only a strictly smaller
                     // difference replaces the best one, a tie keeps the earlier row. For example,
                     // Tauu 0.3 gives differences 0.019 and 0.11 around rows 3 and 4, so index is
                     // 3.
-                    Result[withBlock] = data[withBlock] - Tauu;			//vysledkem je pole rozdilu mezi nalezenou promennou (Tauu) a vsemi hodnotami tabulky 
-                    Result[withBlock] = System.Math.Abs(Result[withBlock]);	//absolutni hodnota = vzdy kladny vysledek
+                    Result[radek] = data[radek] - Tauu;			//vysledkem je pole rozdilu mezi nalezenou promennou (Tauu) a vsemi hodnotami tabulky 
+                    Result[radek] = System.Math.Abs(Result[radek]);	//absolutni hodnota = vzdy kladny vysledek
                         // The inner loop repeats the same comparison B times; after its first pass
                         // A already equals the value, so the result is the same as one comparison.
                         for (int i = 0; i < B; i++)	//Vnoreny cyklus
                             {
-                            if (Result[withBlock] < A)	//zjistime, zda jsme nenalezli novy nejmensi rozdil
+                            if (Result[radek] < A)	//zjistime, zda jsme nenalezli novy nejmensi rozdil
                                 {
-                                A = Result[withBlock];  //pokud ano, priradime ji do A
-                                index = withBlock; 				//nastaveni indexu (pozice nalezeneho nejmensiho rozdilu)
+                                A = Result[radek];  //pokud ano, priradime ji do A
+                                index = radek; 				//nastaveni indexu (pozice nalezeneho nejmensiho rozdilu)
                             
                                 }
                             }
@@ -178,19 +178,19 @@ namespace Identifikace
             int i;  //deklaracia premennej pre for
             double[] Result = new double[data6.Length];						// vytvoreni pole 
             {
-                int withBlock = 0;											//inicializace pomocne promenne cyklu 
-                for (; withBlock < B; withBlock++)					//dokud withBlock je min nez B PRIRAZOVAT HODNOTU 
+                int radek = 0;											//inicializace pomocne promenne cyklu 
+                for (; radek < B; radek++)					//dokud radek je min nez B PRIRAZOVAT HODNOTU 
                 {
                     // The table value found here is tau2; index is reused by the second search
                     // below, so tau2 must be read before that search starts.
-                    Result[withBlock] = data6[withBlock] - yt2;				//vysledkem je pole rozdilu mezi nalezenou promennou (yt2) a vsemi hodnotami tabulky
-                    Result[withBlock] = System.Math.Abs(Result[withBlock]);
+                    Result[radek] = data6[radek] - yt2;				//vysledkem je pole rozdilu mezi nalezenou promennou (yt2) a vsemi hodnotami tabulky
+                    Result[radek] = System.Math.Abs(Result[radek]);
                     for (i = 0; i < B; i++)								//Vnoreny cyklus
                     {
-                        if (Result[withBlock] < A)							//zjistime, zda jsme nenalezli novy nejmensi rozdil
+                        if (Result[radek] < A)							//zjistime, zda jsme nenalezli novy nejmensi rozdil
                         {
-                            A = Result[withBlock];							//pokud ano, priradime ji do A
-                            index = withBlock;										////nastaveni indexu (pozice nalezeneho nejmensiho rozdilu)
+                            A = Result[radek];							//pokud ano, priradime ji do A
+                            index = radek;										////nastaveni indexu (pozice nalezeneho nejmensiho rozdilu)
                         
                         }
                     }
@@ -209,17 +209,17 @@ namespace Identifikace
             int i1;  //deklaracia premennej pre for
             double[] Result1 = new double[data8.Length];
             {                                                               // vytvoreni pole 
-                int withBlock = 0;											//inicializace pomocne promenne cyklu 
-                for (; withBlock < B1; withBlock++)				//dokud withBlock je min nez B1 PRIRAZOVAT HODNOTU 
+                int radek = 0;											//inicializace pomocne promenne cyklu 
+                for (; radek < B1; radek++)				//dokud radek je min nez B1 PRIRAZOVAT HODNOTU 
                 {
-                    Result1[withBlock] = data8[withBlock] - Tauu;			//vysledkem je pole rozdilu mezi nalezenou promennou (Tauu) a vsemi hodnotami tabulky 
-                    Result1[withBlock] = System.Math.Abs(Result1[withBlock]);
+                    Result1[radek] = data8[radek] - Tauu;			//vysledkem je pole rozdilu mezi nalezenou promennou (Tauu) a vsemi hodnotami tabulky 
+                    Result1[radek] = System.Math.Abs(Result1[radek]);
                     for (i1 = 0; i1 < B1; i1++)							//Vnoreny cyklus
                     {
-                        if (Result1[withBlock] < A1)						//zjistime, zda jsme nenalezli novy nejmensi rozdil
+                        if (Result1[radek] < A1)						//zjistime, zda jsme nenalezli novy nejmensi rozdil
                         {
-                            A1 = Result1[withBlock];						//pokud ano, priradime ji do A
-                            index = withBlock;										////nastaveni indexu (pozice nalezeneho nejmensiho rozdilu)
+                            A1 = Result1[radek];						//pokud ano, priradime ji do A
+                            index = radek;										////nastaveni indexu (pozice nalezeneho nejmensiho rozdilu)
                         
                         }
                     }
@@ -248,17 +248,17 @@ namespace Identifikace
             double[] Result = new double[astdata1.Length];
             {
                 // vytvoreni pole 
-                int withBlock = 0;											//inicializace pomocne promenne cyklu 
-                for (; withBlock < B; withBlock++)					//dokud withBlock je min nez B PRIRAZOVAT HODNOTU 
+                int radek = 0;											//inicializace pomocne promenne cyklu 
+                for (; radek < B; radek++)					//dokud radek je min nez B PRIRAZOVAT HODNOTU 
                 {
-                    Result[withBlock] = astdata1[withBlock] - pomer;		//vysledkem je pole rozdilu mezi nalezenou promennou (pomer) a vsemi hodnotami tabulky 
-                    Result[withBlock] = System.Math.Abs(Result[withBlock]);
+                    Result[radek] = astdata1[radek] - pomer;		//vysledkem je pole rozdilu mezi nalezenou promennou (pomer) a vsemi hodnotami tabulky 
+                    Result[radek] = System.Math.Abs(Result[radek]);
                     for (i = 0; i < B; i++)								//Vnoreny cyklus
                     {
-                        if (Result[withBlock] < A)							//zjistime, zda jsme nenalezli novy nejmensi rozdil
+                        if (Result[radek] < A)							//zjistime, zda jsme nenalezli novy nejmensi rozdil
                         {
-                            A = Result[withBlock];							//pokud ano, priradime ji do A
-                            index = withBlock;										////nastaveni indexu (pozice nalezeneho nejmensiho rozdilu)  
+                            A = Result[radek];							//pokud ano, priradime ji do A
+                            index = radek;										////nastaveni indexu (pozice nalezeneho nejmensiho rozdilu)  
 
                         }
                     }
