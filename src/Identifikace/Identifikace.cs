@@ -617,14 +617,13 @@ namespace Identifikace
             // the curve.
             if ((muzubezkmi | muzubezkmi1))
             {
-                //The index is of type Integer.
                 int B = htchar.Length;
                 // The last sample stands in for the final value, so the curve must have settled by
                 // its end.
-                double last = (double)htchar[B - 1];
-                nula1 = (double)(last * 0.1);           // 10% z hodnoty konecne
-                nula9 = (double)(last * 0.9);           // 90% z hodnoty konecne
-                ustaleni2 = (double)(last * 0.98);      // 98% z hodnoty konecne
+                double last = htchar[B - 1];
+                nula1 = last * 0.1;           // 10% z hodnoty konecne
+                nula9 = last * 0.9;           // 90% z hodnoty konecne
+                ustaleni2 = last * 0.98;      // 98% z hodnoty konecne
 
                 //k je zesileni systemu, podle nej se voli tolerance hledani.
                 //proto sme se rozhodli poskladat tabulku, ve ktere upravime nas1 a nas2 dle hodnoty k 
